@@ -146,7 +146,7 @@ public class Translations_Game : MonoBehaviour {
             shop.text = "Boosters Shop";
             mostpopular.text = "Most Popular";
             money.text = "You Have";
-            boostdesc.text = "Gives You Yhe 5 Extra Moves";
+            boostdesc.text = "Gives You The 5 Extra Moves";
             pause.text = "Paused";
             again.text = "Again";
             continuee.text = "Continue";
