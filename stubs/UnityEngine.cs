@@ -43,7 +43,7 @@ namespace UnityEngine {
         /// </summary>
         public void SendMessage(string methodName)
         {
-            foreach (var component in components.ToList()) {
+            foreach (var component in components) {
                 Call(component, methodName);
             }
         }
