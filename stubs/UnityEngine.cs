@@ -57,42 +57,44 @@ namespace UnityEngine {
 
     /// <summary>
     /// Keeps its values in a plain text file beside the running program, one "key\tvalue" a line,
-    /// so that they are there at the next start.
+    /// read once at start and written at each change, so that they are there at the next start.
     /// </summary>
     public static class PlayerPrefs {
         static readonly string file = Path.Combine(AppContext.BaseDirectory, "PlayerPrefs.txt");
 
+        static readonly Dictionary<string, string> values = Load();
+
         static Dictionary<string, string> Load()
         {
-            var values = new Dictionary<string, string>();
+            var stored = new Dictionary<string, string>();
             if (File.Exists(file)) {
                 foreach (var line in File.ReadAllLines(file)) {
                     var pair = line.Split('\t', 2);
-                    values[pair[0]] = pair[1];
+                    stored[pair[0]] = pair[1];
                 }
             }
-            return values;
+            return stored;
         }
 
         public static bool HasKey(string key)
         {
-            return Load().ContainsKey(key);
+            return values.ContainsKey(key);
         }
 
         public static string GetString(string key)
         {
-            return Load().GetValueOrDefault(key, "");
+            return values.GetValueOrDefault(key, "");
         }
 
         public static void SetString(string key, string value)
         {
-            var values = Load();
             values[key] = value;
             File.WriteAllLines(file, values.Select(pair => pair.Key + "\t" + pair.Value));
         }
 
         public static void DeleteAll()
         {
+            values.Clear();
             File.Delete(file);
         }
     }
