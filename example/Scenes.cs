@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
@@ -51,7 +52,7 @@ public static class Scenes {
     static T AddWithLabels<T>(GameObject scene) where T : MonoBehaviour, new()
     {
         var script = scene.AddComponent<T>();
-        foreach (var field in typeof(T).GetFields().Where(field => field.FieldType == typeof(Text))) {
+        foreach (var field in TextFields(typeof(T))) {
             var label = new GameObject().AddComponent<Text>();
             label.text = field.Name;
             field.SetValue(script, label);
@@ -64,9 +65,20 @@ public static class Scenes {
     /// </summary>
     public static IEnumerable<(string field, string text)> Labels(MonoBehaviour script)
     {
-        return script.GetType().GetFields()
-            .Where(field => field.FieldType == typeof(Text))
-            .Select(field => (field.Name, ((Text)field.GetValue(script)).text));
+        return TextFields(script.GetType()).Select(field => (field.Name, ((Text)field.GetValue(script)).text));
+    }
+
+    static IEnumerable<FieldInfo> TextFields(Type type)
+    {
+        return type.GetFields().Where(field => field.FieldType == typeof(Text));
+    }
+
+    /// <summary>
+    /// The three scripts that translate labels, from the giris and the game scenes.
+    /// </summary>
+    public static MonoBehaviour[] Translators(GameObject giris, Translations_Game game)
+    {
+        return new MonoBehaviour[] { giris.GetComponent<Translations>(), giris.GetComponent<TranslationsSupport>(), game };
     }
 
     public static void Main(string[] args)
@@ -78,8 +90,7 @@ public static class Scenes {
         }
         Console.WriteLine("Scene loaded: giris");
         var giris = BuildGiris();
-        foreach (var script in new MonoBehaviour[] {
-                giris.GetComponent<Translations>(), giris.GetComponent<TranslationsSupport>(), BuildGame() }) {
+        foreach (var script in Translators(giris, BuildGame())) {
             foreach (var (field, text) in Labels(script)) {
                 Console.WriteLine(field + ": " + text);
             }

@@ -81,9 +81,7 @@ public class JobTests {
     public void AnyOtherStoredValueLeavesEverySceneText()
     {
         PlayerPrefs.SetString("Language", "english");
-        var giris = Scenes.BuildGiris();
-        var scripts = new MonoBehaviour[] {
-            giris.GetComponent<Translations>(), giris.GetComponent<TranslationsSupport>(), Scenes.BuildGame() };
+        var scripts = Scenes.Translators(Scenes.BuildGiris(), Scenes.BuildGame());
         Assert.All(scripts.SelectMany(Scenes.Labels), label => Assert.Equal(label.field, label.text));
     }
 }
